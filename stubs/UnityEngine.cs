@@ -43,12 +43,11 @@ namespace UnityEngine
 			return all.GetValueOrDefault( name );
 		}
 
-		public MonoBehaviour AddComponent( Type type )
+		public void AddComponent( Type type )
 		{
 			var component = (MonoBehaviour)Activator.CreateInstance( type );
 			component.transform = transform;
 			components.Add( component );
-			return component;
 		}
 
 		public void SendMessage( string methodName, params object[] args )
